@@ -1,0 +1,9 @@
+namespace Kp2aKeyboardBinding {
+	
+	
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+		
+		public Resource () {
+		}
+	}
+}
