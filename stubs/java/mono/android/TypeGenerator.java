@@ -1,0 +1,111 @@
+/*
+ * Stand-in runtime helper: makes the Java class of a managed subclass or implementation (a Java
+ * callable wrapper) at run time. The class extends the bound base class, mirrors its public and
+ * protected constructors, implements the bound interfaces, and declares a native method for each
+ * bound method that the managed type overrides or implements; the managed runtime registers those.
+ * Compiled with the JDK's own compiler (javax.tools) into a folder that one class loader serves.
+ */
+package mono.android;
+
+import java.io.File;
+import java.lang.reflect.Constructor;
+import java.lang.reflect.Modifier;
+import java.net.URL;
+import java.net.URLClassLoader;
+import java.nio.file.Files;
+import java.util.ArrayList;
+import java.util.List;
+import javax.tools.JavaCompiler;
+import javax.tools.ToolProvider;
+
+public final class TypeGenerator {
+    private static File dir;
+    private static URLClassLoader loader;
+
+    private TypeGenerator() {}
+
+    public static synchronized Class<?> generate(String name, String base, String[] interfaces, String[] methodNames, String[] signatures) throws Exception {
+        if (dir == null) {
+            dir = Files.createTempDirectory("jcw").toFile();
+            dir.deleteOnExit();
+            loader = new URLClassLoader(new URL[] { dir.toURI().toURL() }, TypeGenerator.class.getClassLoader());
+        }
+        String dotted = name.replace('/', '.');
+        int dot = dotted.lastIndexOf('.');
+        String simple = dotted.substring(dot + 1);
+        Class<?> baseClass = Class.forName(base.replace('/', '.'), false, loader);
+        StringBuilder src = new StringBuilder();
+        if (dot > 0)
+            src.append("package ").append(dotted, 0, dot).append(";\n");
+        src.append("public class ").append(simple).append(" extends ").append(baseClass.getCanonicalName());
+        for (int i = 0; i < interfaces.length; i++)
+            src.append(i == 0 ? " implements " : ", ").append(Class.forName(interfaces[i].replace('/', '.'), false, loader).getCanonicalName());
+        src.append(" {\n");
+        for (Constructor<?> c : baseClass.getDeclaredConstructors()) {
+            int mod = c.getModifiers();
+            if (!Modifier.isPublic(mod) && !Modifier.isProtected(mod))
+                continue;
+            src.append("  public ").append(simple).append("(");
+            Class<?>[] ps = c.getParameterTypes();
+            StringBuilder args = new StringBuilder();
+            for (int i = 0; i < ps.length; i++) {
+                src.append(i > 0 ? ", " : "").append(ps[i].getCanonicalName()).append(" p").append(i);
+                args.append(i > 0 ? ", " : "").append("p").append(i);
+            }
+            src.append(")");
+            if (c.getExceptionTypes().length > 0)
+                src.append(" throws java.lang.Throwable");
+            src.append(" { super(").append(args).append("); }\n");
+        }
+        for (int i = 0; i < methodNames.length; i++) {
+            int[] pos = { 1 };
+            String sig = signatures[i];
+            List<String> params = new ArrayList<>();
+            while (sig.charAt(pos[0]) != ')')
+                params.add(type(sig, pos));
+            pos[0]++;
+            String ret = type(sig, pos);
+            src.append("  public native ").append(ret).append(' ').append(methodNames[i]).append('(');
+            for (int j = 0; j < params.size(); j++)
+                src.append(j > 0 ? ", " : "").append(params.get(j)).append(" p").append(j);
+            src.append(");\n");
+        }
+        src.append("}\n");
+
+        File srcDir = Files.createTempDirectory(dir.toPath(), "src").toFile();
+        File file = new File(srcDir, simple + ".java");
+        Files.writeString(file.toPath(), src.toString());
+        JavaCompiler javac = ToolProvider.getSystemJavaCompiler();
+        if (javac == null)
+            throw new IllegalStateException("No Java compiler: a JDK is needed to make Java classes for managed types.");
+        String cp = System.getProperty("java.class.path") + File.pathSeparator + dir.getPath();
+        java.io.ByteArrayOutputStream err = new java.io.ByteArrayOutputStream();
+        int rc = javac.run(null, err, err, "-nowarn", "-proc:none", "-d", dir.getPath(), "-cp", cp, file.getPath());
+        if (rc != 0)
+            throw new IllegalStateException("Cannot make the Java class " + dotted + ":\n" + err + "\n" + src);
+        return Class.forName(dotted, true, loader);
+    }
+
+    private static String type(String sig, int[] pos) {
+        char c = sig.charAt(pos[0]++);
+        switch (c) {
+            case 'Z': return "boolean";
+            case 'B': return "byte";
+            case 'C': return "char";
+            case 'S': return "short";
+            case 'I': return "int";
+            case 'J': return "long";
+            case 'F': return "float";
+            case 'D': return "double";
+            case 'V': return "void";
+            case '[': return type(sig, pos) + "[]";
+            case 'L': {
+                int end = sig.indexOf(';', pos[0]);
+                String n = sig.substring(pos[0], end).replace('/', '.').replace('$', '.');
+                pos[0] = end + 1;
+                return n;
+            }
+            default: throw new IllegalArgumentException("Bad JNI signature " + sig);
+        }
+    }
+}
