@@ -229,9 +229,10 @@ namespace Android.Runtime {
 
 		internal static void RemovePeer (IntPtr globalHandle, object peer)
 		{
+			int hash = Jvm.IdentityHash (globalHandle);
 			lock (peers) {
-				foreach (var list in peers.Values)
-					list.RemoveAll (p => p.Handle == globalHandle || (p.Weak.TryGetTarget (out var o) && ReferenceEquals (o, peer)));
+				if (peers.TryGetValue (hash, out var list) && list.RemoveAll (p => p.Handle == globalHandle || !p.Weak.TryGetTarget (out _)) > 0 && list.Count == 0)
+					peers.Remove (hash);
 			}
 		}
 
