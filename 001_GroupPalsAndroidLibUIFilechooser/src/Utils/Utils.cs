@@ -52,7 +52,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.Utils
         }
 
         [Register(".ctor", "()V", "")]
-        public Utils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Utils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means a Java object is already attached, so no second instance is
             // created.

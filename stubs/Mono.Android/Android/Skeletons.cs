@@ -8,7 +8,7 @@ using Java.Interop;
 
 namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public abstract class Context : Java.Lang.Object {
+	public abstract partial class Context : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -20,7 +20,7 @@ namespace Android.Content {
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object {
+	public partial class Intent : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -50,7 +50,7 @@ namespace Android.OS {
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
-	public sealed class Parcel : Java.Lang.Object {
+	public sealed partial class Parcel : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
 		public override JniPeerMembers JniPeerMembers => _members;
 		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -121,7 +121,7 @@ namespace Android.OS {
 
 namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object {
+	public abstract partial class Uri : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/net/Uri", typeof (Uri));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -147,16 +147,16 @@ namespace Android.Net {
 
 namespace Android.Database {
 	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
-	public interface ICursor : IJavaObject, IJavaPeerable {
+	public partial interface ICursor : IJavaObject, IJavaPeerable {
 	}
 
 	[Register ("android/database/Cursor", DoNotGenerateAcw = true)]
-	internal class ICursorInvoker : Java.Lang.Object, ICursor {
+	internal partial class ICursorInvoker : Java.Lang.Object, ICursor {
 		public ICursorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	[Register ("android/database/MatrixCursor", DoNotGenerateAcw = true)]
-	public class MatrixCursor : Java.Lang.Object, ICursor {
+	public partial class MatrixCursor : Java.Lang.Object, ICursor {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/database/MatrixCursor", typeof (MatrixCursor));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected MatrixCursor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -165,7 +165,7 @@ namespace Android.Database {
 
 namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context {
+	public partial class Activity : Android.Content.Context {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -182,20 +182,20 @@ namespace Android.App {
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public class Dialog : Java.Lang.Object, Android.Content.IDialogInterface {
+	public partial class Dialog : Java.Lang.Object, Android.Content.IDialogInterface {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Dialog", typeof (Dialog));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
-	public class AlertDialog : Dialog {
+	public partial class AlertDialog : Dialog {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/AlertDialog", typeof (AlertDialog));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
-		public class Builder : Java.Lang.Object {
+		public partial class Builder : Java.Lang.Object {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/AlertDialog$Builder", typeof (Builder));
 			public override JniPeerMembers JniPeerMembers => _members;
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -205,7 +205,7 @@ namespace Android.App {
 
 namespace Android.Widget {
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
-	public class LinearLayout : Java.Lang.Object {
+	public partial class LinearLayout : Android.Views.View {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/LinearLayout", typeof (LinearLayout));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}

@@ -168,7 +168,7 @@ namespace Java.Interop {
 		/// <summary>A managed subclass calling a bound method reaches the Java implementation (non-virtually), not its own override.</summary>
 		internal bool UsesVirtualDispatch (IJavaPeerable self)
 		{
-			return self.GetType () == ManagedPeerType || ReferenceEquals (self.JniPeerMembers, this) || !TypeManager.IsJavaCallableWrapper (self.GetType ());
+			return self.GetType () == ManagedPeerType || !TypeManager.IsJavaCallableWrapper (self.GetType ());
 		}
 	}
 

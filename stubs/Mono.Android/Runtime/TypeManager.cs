@@ -6,9 +6,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Java.Interop;
+using Android.Runtime;
 
-namespace Android.Runtime {
+namespace Java.Interop {
 	public static class TypeManager {
 		static readonly Dictionary<string, List<Converter<string, Type?>>> packages = new Dictionary<string, List<Converter<string, Type?>>> ();
 		static readonly HashSet<Assembly> registered = new HashSet<Assembly> ();

@@ -608,7 +608,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget {
 
 			object sender;
 
-			public IOnQueryTextListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe IOnQueryTextListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				global::Java.Interop.JniObjectReference reference;
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -748,7 +748,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget {
 
 			object sender;
 
-			public IOnStateChangeListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe IOnStateChangeListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				global::Java.Interop.JniObjectReference reference;
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

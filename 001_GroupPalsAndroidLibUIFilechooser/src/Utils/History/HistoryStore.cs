@@ -644,6 +644,30 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.Utils.History
             }
         }
 
+        WeakReference? weak_implementor_AddListener;
+
+        public event EventHandler<global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.HistoryEventArgs> HistoryChanged {
+            add {
+                global::Java.Interop.EventHelper.AddEventHandler<global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListener, global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListenerImplementor>(
+                        ref weak_implementor_AddListener,
+                        __CreateIHistoryListenerImplementor,
+                        AddListener,
+                        __h => __h.Handler += value);
+            }
+            remove {
+                global::Java.Interop.EventHelper.RemoveEventHandler<global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListener, global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListenerImplementor>(
+                        ref weak_implementor_AddListener,
+                        global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListenerImplementor.__IsEmpty,
+                        RemoveListener,
+                        __h => __h.Handler -= value);
+            }
+        }
+
+        global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListenerImplementor __CreateIHistoryListenerImplementor ()
+        {
+            return new global::Group.Pals.Android.Lib.UI.Filechooser.Utils.History.IHistoryListenerImplementor (this);
+        }
+
         static readonly JniPeerMembers _members = new XAPeerMembers ("group/pals/android/lib/ui/filechooser/utils/history/HistoryStore", typeof (HistoryStore));
     }
 }

@@ -53,7 +53,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.Utils.UI
         }
 
         [Register(".ctor", "()V", "")]
-        public ContextMenuUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ContextMenuUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means a Java object exists, so construction stops here.
             if (Handle != IntPtr.Zero)
@@ -130,6 +130,16 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.Utils.UI
                 GC.KeepAlive(itemIds);
                 GC.KeepAlive(listener);
             }
+        }
+
+        public static void ShowContextMenu(Context context, int iconId, int titleId, Java.Lang.Integer[] itemIds, EventHandler<MenuItemClickEventArgs> menuItemClick)
+        {
+            ShowContextMenu(context, iconId, titleId, itemIds, new IOnMenuItemClickListenerImplementor(context) { Handler = menuItemClick });
+        }
+
+        public static void ShowContextMenu(Context context, int iconId, string title, Java.Lang.Integer[] itemIds, EventHandler<MenuItemClickEventArgs> menuItemClick)
+        {
+            ShowContextMenu(context, iconId, title, itemIds, new IOnMenuItemClickListenerImplementor(context) { Handler = menuItemClick });
         }
 
         /// <summary>
@@ -292,7 +302,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.Utils.UI
             /// </summary>
             public EventHandler<MenuItemClickEventArgs> Handler;
 
-            public IOnMenuItemClickListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IOnMenuItemClickListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

@@ -284,7 +284,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.Utils.UI
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__args [1] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [1] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("showUnknownError.(Landroid/content/Context;Ljava/lang/Throwable;Landroid/content/DialogInterface$OnCancelListener;)V", __args);
 			} finally {

@@ -141,7 +141,6 @@ namespace Keepass2android.Javafilestorage
         /// Entry point that Java reaches through JNI. It receives the JNI environment and a handle
         /// to the calling Java object, not managed objects.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetProtocolPrefix (IntPtr jnienv, IntPtr native__this)
         {
             // Finds the managed peer of the calling Java object without taking over its reference,
@@ -198,7 +197,6 @@ namespace Keepass2android.Javafilestorage
         /// Native side of decode. Java's call lands here and is forwarded to the managed Decode of
         /// the object being called.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_Decode_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_encodedString)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -257,7 +255,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for encode. It resolves the target object and argument, then calls the
         /// managed Encode.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_Encode_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_unencoded)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -311,7 +308,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for finishActivityWithSuccess. The method returns void, so it only resolves
         /// its arguments and forwards the call.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_FinishActivityWithSuccess_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_setupActivity)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -366,7 +362,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for finishWithError. It turns both object handles into managed wrappers
         /// before calling FinishWithError.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_FinishWithError_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, IntPtr native_setupAct, IntPtr native_error)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -421,7 +416,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for logDebug. It converts the message and calls LogDebug.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_LogDebug_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_text)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -470,7 +464,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for the permission result. Java passes the activity, the request code and
         /// two array handles.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_OnRequestPermissionsResult_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_IarrayLjava_lang_String_arrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_activity, int requestCode, IntPtr native_permissions, IntPtr native_grantResults)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -551,7 +544,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for checkForFileChangeFast. It takes two strings and returns a boolean.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static bool n_CheckForFileChangeFast_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -584,7 +576,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry that lets Java's createFilePath run the managed subclass's CreateFilePath.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_CreateFilePath_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -615,7 +606,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for createFolder. It forwards both strings to the managed CreateFolder.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_CreateFolder_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -644,7 +634,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for delete. It has no return value, so the call itself is the whole effect.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_Delete_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -672,7 +661,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for getCurrentFileVersionFast. It takes one string and returns one.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetCurrentFileVersionFast_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -702,7 +690,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for getDisplayName. It forwards the path to the managed implementation.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetDisplayName_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -731,7 +718,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for getFileEntry. It takes a path and returns a FileEntry handle.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetFileEntry_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -760,7 +746,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for getFilename, taking one string and returning one.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetFilename_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -789,7 +774,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for listFiles. It turns the managed list of entries into something Java can
         /// hold.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_ListFiles_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -822,7 +806,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for onActivityResult. The two int arguments arrive as plain values, and
         /// only the activity and the Intent need wrapping.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_OnActivityResult_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_IILandroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -852,7 +835,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for onCreate. It wraps the activity and the Bundle, then calls the
         /// subclass's OnCreate.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_OnCreate_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -882,7 +864,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for onResume. It forwards the wrapped activity to the managed override.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_OnResume_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -909,7 +890,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for onStart. It has the same shape as onResume but calls OnStart.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_OnStart_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -937,7 +917,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for openFileForRead. It returns a handle that Java can read from.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_OpenFileForRead_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -970,7 +949,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for the Context overload. It wraps the Context and forwards the path
         /// string.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_PrepareFileUsage_Landroid_content_Context_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1001,7 +979,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for the initiator-activity overload. The int and bool arrive as plain
         /// values.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_PrepareFileUsage_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupInitiatorActivity_Ljava_lang_String_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, bool p3)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1031,7 +1008,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for requiresSetup.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static bool n_RequiresSetup_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1062,7 +1038,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for startSelectFile. It wraps the initiator activity and passes the two
         /// primitives through unchanged.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_StartSelectFile_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupInitiatorActivity_ZI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1, int p2)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1090,7 +1065,6 @@ namespace Keepass2android.Javafilestorage
         /// Native entry for uploadFile. It copies the bytes into managed memory before calling the
         /// override.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_UploadFile_Ljava_lang_String_arrayBZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, bool p2)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1126,7 +1100,6 @@ namespace Keepass2android.Javafilestorage
         /// <summary>
         /// Native entry for getProtocolId. It has no arguments beyond the target object.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetProtocolId (IntPtr jnienv, IntPtr native__this)
         {
             var __this = global::Java.Lang.Object.GetObject<JavaFileStorageBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -120,10 +120,14 @@ abstract class LocalFolderStorage extends JavaFileStorageBase {
         }
     }
 
-    /** The content hash that the service keeps as a file's version. */
-    public String getCurrentFileVersionFast(String path) throws Exception {
-        byte[] data = Files.readAllBytes(existing(path).toPath());
-        return HexFormat.of().formatHex(MessageDigest.getInstance("SHA-256").digest(data));
+    /** The content hash that the service keeps as a file's version; null where the file can't be read. */
+    public String getCurrentFileVersionFast(String path) {
+        try {
+            byte[] data = Files.readAllBytes(existing(path).toPath());
+            return HexFormat.of().formatHex(MessageDigest.getInstance("SHA-256").digest(data));
+        } catch (Exception e) {
+            return null;
+        }
     }
 
     public String getDisplayName(String path) {
@@ -191,7 +195,7 @@ abstract class LocalFolderStorage extends JavaFileStorageBase {
 
     public void prepareFileUsage(Context appContext, String path) throws UserInteractionRequiredException {
         if (requiresSetup(path))
-            throw new UserInteractionRequiredException("Sign-in needed for " + path, null);
+            throw new UserInteractionRequiredException("Sign-in needed for " + path);
     }
 
     public void startSelectFile(FileStorageSetupInitiatorActivity activity, boolean isForSave, int requestCode) {
@@ -243,6 +247,8 @@ abstract class LocalFolderStorage extends JavaFileStorageBase {
             if (accountInPath && account.isEmpty())
                 throw new Exception("No account was chosen");
             signIn(account);
+            if (activity.getState() != null)
+                activity.getState().putString(EXTRA_ACCOUNT, account);
             finishActivityWithSuccess(activity);
         } catch (Exception e) {
             finishWithError(activity, e);

@@ -13,8 +13,6 @@ import java.io.InputStream;
 import java.io.ByteArrayInputStream;
 import java.net.Socket;
 import java.net.URI;
-import java.net.URLDecoder;
-import java.net.URLEncoder;
 import java.net.http.HttpClient;
 import java.net.http.HttpRequest;
 import java.net.http.HttpResponse;
@@ -56,22 +54,22 @@ public class WebDavStorage extends JavaFileStorageBase {
 
     public void setUploadChunkSize(int chunkSize) { mUploadChunkSize = chunkSize; }
 
-    public String buildFullPath(String url, String username, String password) {
+    public String buildFullPath(String url, String username, String password) throws Exception {
         if (username == null || username.isEmpty())
             return url;
         int start = url.indexOf("://") + 3;
         return url.substring(0, start) + encodePart(username) + ":" + encodePart(password == null ? "" : password) + "@" + url.substring(start);
     }
 
-    public ConnectionInfo splitStringToConnectionInfo(String filename) {
+    public ConnectionInfo splitStringToConnectionInfo(String filename) throws Exception {
         ConnectionInfo ci = new ConnectionInfo();
         URI uri = URI.create(filename);
         String userInfo = uri.getRawUserInfo();
         ci.URL = stripCredentials(filename);
         if (userInfo != null) {
             int colon = userInfo.indexOf(':');
-            ci.username = decodePart(colon < 0 ? userInfo : userInfo.substring(0, colon));
-            ci.password = colon < 0 ? "" : decodePart(userInfo.substring(colon + 1));
+            ci.username = decode(colon < 0 ? userInfo : userInfo.substring(0, colon));
+            ci.password = colon < 0 ? "" : decode(userInfo.substring(colon + 1));
         }
         return ci;
     }
@@ -91,7 +89,7 @@ public class WebDavStorage extends JavaFileStorageBase {
         return p.substring(p.lastIndexOf('/') + 1);
     }
 
-    public String createFilePath(String parentPath, String newFileName) {
+    public String createFilePath(String parentPath, String newFileName) throws Exception {
         return parentPath + (parentPath.endsWith("/") ? "" : "/") + encodePart(newFileName);
     }
 
@@ -153,10 +151,15 @@ public class WebDavStorage extends JavaFileStorageBase {
         return result;
     }
 
-    /** The resource's ETag, else its last-modified date. */
-    public String getCurrentFileVersionFast(String path) throws Exception {
-        FileEntry e = getFileEntry(path);
-        return e.userData != null ? e.userData : String.valueOf(e.lastModifiedTime);
+    /** The resource's ETag, else its last-modified date; null where the server gives neither. */
+    public String getCurrentFileVersionFast(String path) {
+        try {
+            FileEntry e = getFileEntry(path);
+            return e.userData != null ? e.userData : String.valueOf(e.lastModifiedTime);
+        } catch (Exception e) {
+            logDebug("getCurrentFileVersionFast: " + e);
+            return null;
+        }
     }
 
     public boolean checkForFileChangeFast(String path, String previousFileVersion) throws Exception {
@@ -292,13 +295,7 @@ public class WebDavStorage extends JavaFileStorageBase {
         public X509Certificate[] getAcceptedIssuers() { return system.getAcceptedIssuers(); }
     }
 
-    private static String encodePart(String s) {
-        return URLEncoder.encode(s, StandardCharsets.UTF_8).replace("+", "%20");
-    }
-
-    private static String decodePart(String s) {
-        return URLDecoder.decode(s, StandardCharsets.UTF_8);
-    }
+    private String encodePart(String s) throws Exception { return encode(s).replace("+", "%20"); }
 
     /** The URL without its user name and password. */
     private static String stripCredentials(String path) {

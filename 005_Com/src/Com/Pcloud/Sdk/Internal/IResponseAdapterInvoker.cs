@@ -53,7 +53,7 @@ namespace Com.Pcloud.Sdk.Internal {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.pcloud.sdk.internal.ResponseAdapter'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.pcloud.sdk.internal.ResponseAdapter'.");
 			return handle;
 		}
 

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Keepassdroid.Database {
+	[global::Android.Runtime.Register ("com/keepassdroid/database/PwDbHeaderV3", DoNotGenerateAcw=true)]
+	public class PwDbHeaderV3 : global::Com.Keepassdroid.Database.PwDbHeader {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/keepassdroid/database/PwDbHeaderV3", typeof (PwDbHeaderV3));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PwDbHeaderV3 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

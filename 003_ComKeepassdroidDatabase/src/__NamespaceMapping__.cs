@@ -1,0 +1,14 @@
+delegate nint _JniMarshal_PPI_L (nint jnienv, nint klass, int p0);
+delegate void _JniMarshal_PPJ_V (nint jnienv, nint klass, long p0);
+delegate void _JniMarshal_PPLII_V (nint jnienv, nint klass, nint p0, int p1, int p2);
+delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
+delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);
+delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
+delegate bool _JniMarshal_PPL_Z (nint jnienv, nint klass, nint p0);
+delegate void _JniMarshal_PPZZ_V (nint jnienv, nint klass, bool p0, bool p1);
+delegate void _JniMarshal_PPZ_V (nint jnienv, nint klass, bool p0);
+delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
+delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
+delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
+delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
+delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);
