@@ -10,13 +10,12 @@ mkdir -p "$STATE/dav" "$STATE/lock"
     -keyout "$STATE/server.key" -out "$STATE/server.crt" 2>/dev/null
 [ -f "$STATE/htpasswd" ] || htpasswd -bc "$STATE/htpasswd" davuser dav-pw 2>/dev/null
 chown -R www-data:www-data "$STATE/dav" "$STATE/lock"
-if [ -f "$STATE/httpd.pid" ] && kill -0 "$(cat "$STATE/httpd.pid")" 2>/dev/null; then
-    echo "webdav: already running"; exit 0
-fi
+up() { (exec 3<>/dev/tcp/127.0.0.1/28443) 2>/dev/null; }
+if up; then echo "webdav: already running"; exit 0; fi
 rm -f "$STATE/httpd.pid"
 apache2 -f "$CONF" -C "Define STATE $STATE" -k start
 for i in $(seq 50); do
-    if (exec 3<>/dev/tcp/127.0.0.1/28080) 2>/dev/null; then echo "webdav: up"; exit 0; fi
+    if up; then echo "webdav: up"; exit 0; fi
     sleep 0.2
 done
 echo "webdav: did not start"; cat "$STATE/error.log"; exit 1

@@ -142,6 +142,7 @@ namespace Bindings.Tests.P003 {
 			var db = new PwDatabaseV3 ();
 			var top = NewGroup (db, "Internet", db.RootGroup);
 			var sub = NewGroup (db, "Mail ✓", top);
+			sub.PopulateBlankFields (db);
 			entry = NewEntry (db, sub, "Work");
 			entry.SetUsername ("bob", db);
 			entry.SetPassword ("sécret", db);
@@ -171,6 +172,7 @@ namespace Bindings.Tests.P003 {
 			Assert.Equal (sub.GroupId, BitConverter.ToInt32 (g [1]));
 			Assert.Equal (Local (sub.LastMod), V3File.Time (g [4]));
 			Assert.Equal (1, BitConverter.ToUInt16 (g [8]));
+			Assert.Equal (48, BitConverter.ToInt32 (g [7]));
 
 			var e = f.Entries.Single ();
 			Assert.Equal (entry.Uuid, e [1]);

@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using Android.OS;
 using Android.Views;
 using Android.Runtime;
+using Java.Interop;
 using Android.Content;
 using Java.IO;
 using Object = Java.Lang.Object;

@@ -50,6 +50,7 @@ public class WebDavStorage extends JavaFileStorageBase {
         mUploadChunkSize = chunkSize;
     }
 
+    /** Paths are http:// or https:// URLs; the storage is named by the secure one. */
     public String getProtocolId() { return "https"; }
 
     public void setUploadChunkSize(int chunkSize) { mUploadChunkSize = chunkSize; }
@@ -258,6 +259,7 @@ public class WebDavStorage extends JavaFileStorageBase {
             system = (X509ExtendedTrustManager) tmf.getTrustManagers()[0];
         }
 
+        /** A refused certificate fails unless the handler neither always fails nor declines this error. */
         private void check(Check c) throws CertificateException {
             try {
                 c.run();

@@ -27,7 +27,7 @@ public class PwDatabaseV3 {
 
     public byte[] masterKey;
     public byte[] finalKey;
-    public String name = "KeePass database";
+    public String name = "";
     public PwGroupV3 rootGroup;
     public PwIconFactory iconFactory = new PwIconFactory();
     public PwEncryptionAlgorithm algorithm = PwEncryptionAlgorithm.Rjindal;

@@ -165,7 +165,7 @@ public class PwEntryV3 implements ITimeLogger, Cloneable {
         groupId = parent.groupId;
     }
 
-    /** KeePass keeps its own settings in entries shaped like this one. */
+    /** An entry of this shape holds the writing program's own settings, not a password. */
     public boolean isMetaStream() {
         return binaryData != null && additional != null && !additional.isEmpty()
                 && PMS_ID_BINDESC.equals(binaryDesc) && PMS_ID_TITLE.equals(title)
