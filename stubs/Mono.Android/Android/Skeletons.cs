@@ -223,24 +223,6 @@ namespace Android.Util {
 	}
 }
 
-namespace Android.AccessibilityServices {
-	[Register ("android/accessibilityservice/AccessibilityService", DoNotGenerateAcw = true)]
-	public abstract class AccessibilityService : Android.Content.Context {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/accessibilityservice/AccessibilityService", typeof (AccessibilityService));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected AccessibilityService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-}
-
-namespace Android.Views.Accessibility {
-	[Register ("android/view/accessibility/AccessibilityEvent", DoNotGenerateAcw = true)]
-	public sealed class AccessibilityEvent : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/accessibility/AccessibilityEvent", typeof (AccessibilityEvent));
-		public override JniPeerMembers JniPeerMembers => _members;
-		internal AccessibilityEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-}
-
 namespace _Microsoft.Android.Resource.Designer {
 	/// <summary>The app's resource ids (on a phone, made by the Android build from the app's resources).</summary>
 	public class Resource {

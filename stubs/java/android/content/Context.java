@@ -3,6 +3,7 @@
 package android.content;
 
 import android.content.pm.PackageManager;
+import android.content.res.AssetManager;
 import java.io.File;
 import java.util.Map;
 import java.util.Set;
@@ -61,6 +62,8 @@ public abstract class Context {
     }
 
     public ContentResolver getContentResolver() { return RESOLVER; }
+
+    public AssetManager getAssets() { return new AssetManager(); }
 
     public String getPackageName() { return System.getProperty("android.stub.packagename", "android.stub.app"); }
 

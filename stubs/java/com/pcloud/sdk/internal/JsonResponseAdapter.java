@@ -33,7 +33,7 @@ public final class JsonResponseAdapter implements ResponseAdapter {
                         if (f.getName().equalsIgnoreCase((String) m.getKey()))
                             assign(f, into, m.getValue());
                 }
-        } catch (IllegalAccessException | IllegalArgumentException e) {
+        } catch (IllegalAccessException | IllegalArgumentException | ClassCastException | NullPointerException e) {
             throw new IOException("Reply does not fit " + into.getClass().getName() + ": " + e.getMessage(), e);
         }
         return into;
