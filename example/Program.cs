@@ -26,3 +26,7 @@ var path = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "example.kdb")
 using (var file = System.IO.File.Create (path))
 	new Com.Keepassdroid.Database.Save.PwDbV3Output (db, file).Output ();
 Console.WriteLine ($"003 KP2AKdbLibraryBinding: saved {path}, {new System.IO.FileInfo (path).Length} bytes");
+
+var field = new Keepass2android.Kbbridge.StringForTyping { Key = "Password", Value = "secret", DisplayName = "Password" };
+Keepass2android.Kbbridge.KeyboardData.AvailableFields = new System.Collections.Generic.List<Keepass2android.Kbbridge.StringForTyping> { field };
+Console.WriteLine ($"004 Kp2aKeyboardBinding: keyboard has data: {Keepass2android.Kbbridge.KeyboardData.HasData}, offers \"{field.Clone ().DisplayName}\"");
