@@ -30,3 +30,6 @@ Console.WriteLine ($"003 KP2AKdbLibraryBinding: saved {path}, {new System.IO.Fil
 var field = new Keepass2android.Kbbridge.StringForTyping { Key = "Password", Value = "secret", DisplayName = "Password" };
 Keepass2android.Kbbridge.KeyboardData.AvailableFields = new System.Collections.Generic.List<Keepass2android.Kbbridge.StringForTyping> { field };
 Console.WriteLine ($"004 Kp2aKeyboardBinding: keyboard has data: {Keepass2android.Kbbridge.KeyboardData.HasData}, offers \"{field.Clone ().DisplayName}\"");
+
+var hash = Com.Jcraft.Jsch.Jbcrypt.BCrypt.Hashpw ("secret", Com.Jcraft.Jsch.Jbcrypt.BCrypt.Gensalt (4));
+Console.WriteLine ($"002 JavaFileStorageBindings: bcrypt hash {hash}, password checks {Com.Jcraft.Jsch.Jbcrypt.BCrypt.Checkpw ("secret", hash)}");

@@ -135,11 +135,10 @@ namespace Bindings.Tests.P002 {
 			try {
 				storage.SetJschLogging (true, log);
 				storage.ListFiles (folder);
-				var length = new FileInfo (log).Length;
-				Assert.True (length > 0);
 				storage.SetJschLogging (false, null);
 				storage.ListFiles (folder);
-				Assert.Equal (length, new FileInfo (log).Length);
+				// One session logged; a line that its closing thread adds late may follow.
+				Assert.Single (File.ReadAllLines (log), line => line.Contains ("Connecting to " + Host));
 			} finally {
 				File.Delete (log);
 			}
