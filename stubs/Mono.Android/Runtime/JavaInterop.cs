@@ -143,7 +143,7 @@ namespace Java.Interop {
 				name = "<init>";
 				sig = encoded;
 			} else {
-				int dot = kind == 'm' || kind == 's' ? encoded.IndexOf ('.') : encoded.IndexOf ('.');
+				int dot = encoded.IndexOf ('.');
 				name = encoded.Substring (0, dot);
 				sig = encoded.Substring (dot + 1);
 			}

@@ -155,16 +155,8 @@ namespace Android.Runtime {
 			} finally {
 				Marshal.FreeCoTaskMem (name);
 			}
-			if (local == IntPtr.Zero) {
-				// a class made at run time (a Java callable wrapper) is not on the class path
-				IntPtr generated = IntPtr.Zero;
-				lock (classes) classes.TryGetValue (jniName, out generated);
-				if (generated != IntPtr.Zero) {
-					((delegate* unmanaged<IntPtr, void>) Fn [17]) (e);
-					return generated;
-				}
+			if (local == IntPtr.Zero)
 				Check ();
-			}
 			var g = NewGlobalRef (local);
 			DeleteLocalRef (local);
 			lock (classes) {
