@@ -11,7 +11,7 @@ import java.util.Arrays;
 import java.util.Date;
 import java.util.UUID;
 
-public class PwEntryV3 implements ITimeLogger, Cloneable {
+public class PwEntryV3 extends TimeLoggedNode implements Cloneable {
     public static final String PMS_ID_BINDESC = "bin-stream";
     public static final String PMS_ID_TITLE = "Meta-Info";
     public static final String PMS_ID_USER = "SYSTEM";
@@ -34,10 +34,6 @@ public class PwEntryV3 implements ITimeLogger, Cloneable {
     public int groupId;
     public String additional;
     public String binaryDesc;
-    public PwDate tCreation;
-    public PwDate tLastMod;
-    public PwDate tLastAccess;
-    public PwDate tExpire;
 
     private String title;
     private String username;
@@ -46,8 +42,6 @@ public class PwEntryV3 implements ITimeLogger, Cloneable {
     private byte[] binaryData;
     private PwIconStandard icon;
     private PwGroupV3 parent;
-    private long usageCount;
-    private Date locationChanged;
 
     public PwEntryV3() {
     }
@@ -236,77 +230,7 @@ public class PwEntryV3 implements ITimeLogger, Cloneable {
         }
     }
 
-    public void touch(boolean modified, boolean touchParents) {
-        PwDate now = new PwDate(new Date());
-        tLastAccess = now;
-        if (modified) {
-            tLastMod = now;
-        }
-        usageCount++;
-        if (touchParents && parent != null) {
-            parent.touch(modified, true);
-        }
-    }
-
     public void touchLocation() {
         locationChanged = new Date();
-    }
-
-    public Date getCreationTime() {
-        return tCreation == null ? null : tCreation.getJDate();
-    }
-
-    public void setCreationTime(Date date) {
-        tCreation = new PwDate(date);
-    }
-
-    public Date getLastModificationTime() {
-        return tLastMod == null ? null : tLastMod.getJDate();
-    }
-
-    public void setLastModificationTime(Date date) {
-        tLastMod = new PwDate(date);
-    }
-
-    public Date getLastAccessTime() {
-        return tLastAccess == null ? null : tLastAccess.getJDate();
-    }
-
-    public void setLastAccessTime(Date date) {
-        tLastAccess = new PwDate(date);
-    }
-
-    public Date getExpiryTime() {
-        return tExpire == null ? null : tExpire.getJDate();
-    }
-
-    public void setExpiryTime(Date date) {
-        tExpire = new PwDate(date);
-    }
-
-    public boolean expires() {
-        return tExpire != null && !IsNever(tExpire.getJDate());
-    }
-
-    public void setExpires(boolean expires) {
-        if (!expires) {
-            tExpire = PW_NEVER_EXPIRE;
-        }
-    }
-
-    public long getUsageCount() {
-        return usageCount;
-    }
-
-    public void setUsageCount(long count) {
-        usageCount = count;
-    }
-
-    public Date getLocationChanged() {
-        return locationChanged;
-    }
-
-    public void setLocationChanged(Date date) {
-        locationChanged = date;
     }
 }

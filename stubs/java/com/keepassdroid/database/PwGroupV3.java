@@ -7,7 +7,7 @@ package com.keepassdroid.database;
 import java.util.ArrayList;
 import java.util.Date;
 
-public class PwGroupV3 implements ITimeLogger {
+public class PwGroupV3 extends TimeLoggedNode {
     public static final int BUF_SIZE = 124;
     public static final Date NEVER_EXPIRE = PwEntryV3.NEVER_EXPIRE;
 
@@ -16,16 +16,10 @@ public class PwGroupV3 implements ITimeLogger {
     public int groupId;
     public int level;
     public int flags;
-    public PwDate tCreation;
-    public PwDate tLastMod;
-    public PwDate tLastAccess;
-    public PwDate tExpire;
 
     private String name;
     private PwGroupV3 parent;
     private PwIconStandard icon;
-    private long usageCount;
-    private Date locationChanged;
 
     public String getName() {
         return name;
@@ -113,77 +107,7 @@ public class PwGroupV3 implements ITimeLogger {
         }
     }
 
-    public void touch(boolean modified, boolean touchParents) {
-        PwDate now = new PwDate(new Date());
-        tLastAccess = now;
-        if (modified) {
-            tLastMod = now;
-        }
-        usageCount++;
-        if (touchParents && parent != null) {
-            parent.touch(modified, true);
-        }
-    }
-
     public Date getLastMod() {
         return getLastModificationTime();
-    }
-
-    public Date getCreationTime() {
-        return tCreation == null ? null : tCreation.getJDate();
-    }
-
-    public void setCreationTime(Date date) {
-        tCreation = new PwDate(date);
-    }
-
-    public Date getLastModificationTime() {
-        return tLastMod == null ? null : tLastMod.getJDate();
-    }
-
-    public void setLastModificationTime(Date date) {
-        tLastMod = new PwDate(date);
-    }
-
-    public Date getLastAccessTime() {
-        return tLastAccess == null ? null : tLastAccess.getJDate();
-    }
-
-    public void setLastAccessTime(Date date) {
-        tLastAccess = new PwDate(date);
-    }
-
-    public Date getExpiryTime() {
-        return tExpire == null ? null : tExpire.getJDate();
-    }
-
-    public void setExpiryTime(Date date) {
-        tExpire = new PwDate(date);
-    }
-
-    public boolean expires() {
-        return tExpire != null && !PwEntryV3.IsNever(tExpire.getJDate());
-    }
-
-    public void setExpires(boolean expires) {
-        if (!expires) {
-            tExpire = PwEntryV3.PW_NEVER_EXPIRE;
-        }
-    }
-
-    public long getUsageCount() {
-        return usageCount;
-    }
-
-    public void setUsageCount(long count) {
-        usageCount = count;
-    }
-
-    public Date getLocationChanged() {
-        return locationChanged;
-    }
-
-    public void setLocationChanged(Date date) {
-        locationChanged = date;
     }
 }
