@@ -172,27 +172,16 @@ namespace Android.Runtime {
 			lock (classes) classes [jniName] = globalClass;
 		}
 
-		public static IntPtr MethodId (IntPtr cls, string name, string sig, bool isStatic)
-		{
-			var n = Marshal.StringToCoTaskMemUTF8 (name);
-			var s = Marshal.StringToCoTaskMemUTF8 (sig);
-			try {
-				var id = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) Fn [isStatic ? 113 : 33]) (Env, cls, n, s);
-				if (id == IntPtr.Zero)
-					Check ();
-				return id;
-			} finally {
-				Marshal.FreeCoTaskMem (n);
-				Marshal.FreeCoTaskMem (s);
-			}
-		}
+		public static IntPtr MethodId (IntPtr cls, string name, string sig, bool isStatic) => MemberId (isStatic ? 113 : 33, cls, name, sig);
+		public static IntPtr FieldId (IntPtr cls, string name, string sig, bool isStatic) => MemberId (isStatic ? 144 : 94, cls, name, sig);
 
-		public static IntPtr FieldId (IntPtr cls, string name, string sig, bool isStatic)
+		/// <summary>Get(Static)MethodID or Get(Static)FieldID, by its slot in the function table.</summary>
+		static IntPtr MemberId (int slot, IntPtr cls, string name, string sig)
 		{
 			var n = Marshal.StringToCoTaskMemUTF8 (name);
 			var s = Marshal.StringToCoTaskMemUTF8 (sig);
 			try {
-				var id = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) Fn [isStatic ? 144 : 94]) (Env, cls, n, s);
+				var id = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) Fn [slot]) (Env, cls, n, s);
 				if (id == IntPtr.Zero)
 					Check ();
 				return id;

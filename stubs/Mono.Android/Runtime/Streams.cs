@@ -17,14 +17,7 @@ namespace Android.Runtime {
 		InputStreamInvoker (Java.Lang.Object stream) { this.stream = stream; }
 
 		public static Stream? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var o = Java.Lang.Object.GetObject<Java.Lang.Object> (handle, transfer)!;
-			if (StreamTable.Unwrap (o.Handle) is Stream s)
-				return s;
-			return new InputStreamInvoker (o);
-		}
+			=> StreamTable.Wrap (handle, transfer, o => new InputStreamInvoker (o));
 
 		public override int Read (byte [] buffer, int offset, int count)
 		{
@@ -74,14 +67,7 @@ namespace Android.Runtime {
 		OutputStreamInvoker (Java.Lang.Object stream) { this.stream = stream; }
 
 		public static Stream? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var o = Java.Lang.Object.GetObject<Java.Lang.Object> (handle, transfer)!;
-			if (StreamTable.Unwrap (o.Handle) is Stream s)
-				return s;
-			return new OutputStreamInvoker (o);
-		}
+			=> StreamTable.Wrap (handle, transfer, o => new OutputStreamInvoker (o));
 
 		public override void Write (byte [] buffer, int offset, int count)
 		{
@@ -143,6 +129,15 @@ namespace Android.Runtime {
 					return s;
 			}
 			throw new ObjectDisposedException ("stream");
+		}
+
+		/// <summary>A .NET stream for a Java stream: the managed stream itself when Java's is one of our adapters.</summary>
+		public static Stream? Wrap (IntPtr handle, JniHandleOwnership transfer, Func<Java.Lang.Object, Stream> invoker)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var o = Java.Lang.Object.GetObject<Java.Lang.Object> (handle, transfer)!;
+			return Unwrap (o.Handle) ?? invoker (o);
 		}
 
 		/// <summary>The managed stream behind a Java adapter, or null.</summary>
