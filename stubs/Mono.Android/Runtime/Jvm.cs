@@ -292,11 +292,13 @@ namespace Android.Runtime {
 		// --- small helpers over java.lang.Class -------------------------------------------
 
 		/// <summary>"a/b/C$D" for a class reference.</summary>
+		static IntPtr classGetName, systemIdentityHashCode;
+
 		public static string ClassName (IntPtr cls)
 		{
-			var classClass = FindClass ("java/lang/Class");
-			var getName = MethodId (classClass, "getName", "()Ljava/lang/String;", false);
-			var s = CallObject (cls, getName, null);
+			if (classGetName == IntPtr.Zero)
+				classGetName = MethodId (FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;", false);
+			var s = CallObject (cls, classGetName, null);
 			var name = GetString (s)!;
 			DeleteLocalRef (s);
 			return name.Replace ('.', '/');
@@ -305,10 +307,11 @@ namespace Android.Runtime {
 		public static int IdentityHash (IntPtr o)
 		{
 			var sys = FindClass ("java/lang/System");
-			var m = MethodId (sys, "identityHashCode", "(Ljava/lang/Object;)I", true);
+			if (systemIdentityHashCode == IntPtr.Zero)
+				systemIdentityHashCode = MethodId (sys, "identityHashCode", "(Ljava/lang/Object;)I", true);
 			var a = stackalloc JniArgumentValue [1];
 			a [0] = new JniArgumentValue (o);
-			return CallStaticInt (sys, m, a);
+			return CallStaticInt (sys, systemIdentityHashCode, a);
 		}
 	}
 }

@@ -59,41 +59,39 @@ namespace Java.Interop {
 			lock (registered) {
 				if (!registered.Add (a))
 					return;
-				scanned = false;
+				unscanned.Add (a);
 			}
 			var t = a.GetType ("Java.Interop.__TypeRegistrations", false);
 			t?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
 		}
 
-		static bool scanned;
+		static readonly List<Assembly> unscanned = new List<Assembly> ();
 
+		/// <summary>Adds the [Register] names of the assemblies loaded since the last look.</summary>
 		static void ScanRegisterAttributes ()
 		{
 			Assembly [] assemblies;
 			lock (registered) {
-				if (scanned)
+				if (unscanned.Count == 0)
 					return;
-				scanned = true;
-				assemblies = registered.ToArray ();
-			}
-			var found = new Dictionary<string, Type> ();
-			foreach (var a in assemblies) {
-				if (!a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android") && a.GetName ().Name != "Mono.Android")
-					continue;
-				Type [] types;
-				try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (x => x != null).ToArray ()!; }
-				foreach (var t in types) {
-					var r = t.GetCustomAttribute<RegisterAttribute> (false);
-					if (r == null || t.IsGenericTypeDefinition)
-						continue;
-					if (found.TryGetValue (r.Name, out var old) && Rank (old) >= Rank (t))
-						continue;
-					found [r.Name] = t;
-				}
+				assemblies = unscanned.ToArray ();
+				unscanned.Clear ();
 			}
 			lock (byRegister) {
-				foreach (var kv in found)
-					byRegister [kv.Key] = kv.Value;
+				foreach (var a in assemblies) {
+					if (!a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android") && a.GetName ().Name != "Mono.Android")
+						continue;
+					Type [] types;
+					try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (x => x != null).ToArray ()!; }
+					foreach (var t in types) {
+						var r = t.GetCustomAttribute<RegisterAttribute> (false);
+						if (r == null || t.IsGenericTypeDefinition)
+							continue;
+						if (byRegister.TryGetValue (r.Name, out var old) && Rank (old) >= Rank (t))
+							continue;
+						byRegister [r.Name] = t;
+					}
+				}
 			}
 		}
 
