@@ -51,20 +51,7 @@ namespace Android.Runtime {
 			return Jvm.FindClass (TypeManager.GetJniName (t));
 		}
 
-		static IntPtr ToJavaElement (object? value, out bool owned)
-		{
-			owned = true;
-			switch (value) {
-			case null: owned = false; return IntPtr.Zero;
-			case string s: return Jvm.NewString (s);
-			case IJavaObject o: owned = false; return o.Handle;
-			case IJavaPeerable p: owned = false; return p.PeerReference.Handle;
-			case Array a: return NewArray (a, a.GetType ().GetElementType ()!);
-			}
-			throw new ArgumentException ("Cannot pass " + value.GetType () + " to Java.");
-		}
-
-		static IntPtr NewArray (Array a, Type elementType)
+		internal static IntPtr NewArray (Array a, Type elementType)
 		{
 			int k = PrimitiveKind (elementType);
 			if (k >= 0) {
@@ -74,9 +61,9 @@ namespace Android.Runtime {
 			}
 			var arr = Jvm.NewObjectArray (a.Length, elementType.IsArray ? Jvm.FindClass ("java/lang/Object") : ElementClass (elementType));
 			for (int i = 0; i < a.Length; i++) {
-				var e = ToJavaElement (a.GetValue (i), out var owned);
+				var e = JavaConvert.ToLocal (a.GetValue (i));
 				Jvm.SetObjectArrayElement (arr, i, e);
-				if (owned) Jvm.DeleteLocalRef (e);
+				Jvm.DeleteLocalRef (e);
 			}
 			return arr;
 		}
@@ -144,9 +131,9 @@ namespace Android.Runtime {
 			}
 			int len = Math.Min (src.Length, Jvm.GetArrayLength (dest));
 			for (int i = 0; i < len; i++) {
-				var e = ToJavaElement (src.GetValue (i), out var owned);
+				var e = JavaConvert.ToLocal (src.GetValue (i));
 				Jvm.SetObjectArrayElement (dest, i, e);
-				if (owned) Jvm.DeleteLocalRef (e);
+				Jvm.DeleteLocalRef (e);
 			}
 		}
 

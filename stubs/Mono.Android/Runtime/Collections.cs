@@ -18,15 +18,9 @@ namespace Android.Runtime {
 			case string s: return JNIEnv.NewString (s);
 			case IJavaObject o: return Jvm.NewLocalRef (o.Handle);
 			case int i: { using var v = new Java.Lang.Integer (i); return Jvm.NewLocalRef (v.Handle); }
-			case Array a: return ArrayToLocal (a);
+			case Array a: return JNIEnv.NewArray (a, a.GetType ().GetElementType ()!);
 			}
 			throw new ArgumentException ("Cannot pass " + value.GetType () + " to Java.");
-		}
-
-		static IntPtr ArrayToLocal (Array a)
-		{
-			var m = typeof (JNIEnv).GetMethod ("NewArray", 1, new [] { Type.MakeGenericMethodParameter (0).MakeArrayType () })!;
-			return (IntPtr) m.MakeGenericMethod (a.GetType ().GetElementType ()!).Invoke (null, new object [] { a })!;
 		}
 
 		/// <summary>A managed value for a Java reference (which is freed): strings as string, the rest wrapped.</summary>
