@@ -263,7 +263,7 @@ namespace Android.Runtime {
 		public ICollection Keys {
 			get {
 				var set = _members.InstanceMethods.InvokeAbstractObjectMethod ("keySet.()Ljava/util/Set;", this, null).Handle;
-				var list = new JavaList ();
+				using var list = new JavaList ();
 				var addAll = Jvm.MethodId (Jvm.FindClass ("java/util/List"), "addAll", "(Ljava/util/Collection;)Z", false);
 				var a = stackalloc JniArgumentValue [1];
 				a [0] = new JniArgumentValue (set);
