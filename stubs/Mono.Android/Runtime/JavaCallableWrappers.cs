@@ -70,9 +70,15 @@ namespace Android.Runtime {
 				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
 					if (!m.IsVirtual)
 						continue;
-					var b = m.GetBaseDefinition ();
-					if (b == m || !IsBound (b.DeclaringType!))
+					var root = m.GetBaseDefinition ();
+					if (root == m || !IsBound (root.DeclaringType!))
 						continue;
+					// the connector of the nearest bound declaration that carries [Register]
+					var b = root;
+					for (var bt = t.BaseType; bt != null && b == root; bt = bt.BaseType)
+						if (IsBound (bt))
+							b = bt.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+								.FirstOrDefault (x => x.IsDefined (typeof (RegisterAttribute), false) && x.GetBaseDefinition ().HasSameMetadataDefinitionAs (root)) ?? root;
 					AddMethod (methods, b, b.DeclaringType!);
 				}
 			}

@@ -30,6 +30,9 @@ namespace Bindings.Tests.P001 {
 			}
 		}
 
+		sealed class Attributes : Java.Lang.Object, Android.Util.IAttributeSet {
+		}
+
 		readonly Activity activity = new Activity ();
 
 		static void Type (AfcSearchView view, string text) => ((EditText) view.FindFocus ()!).Text = text;
@@ -37,7 +40,7 @@ namespace Bindings.Tests.P001 {
 		[Fact]
 		public void TypedTextIsSubmittedOnceAfterTheDelay ()
 		{
-			var view = new AfcSearchView (activity, null);
+			var view = new AfcSearchView (activity, new Attributes ());
 			var listener = new QueryListener ();
 			var events = new BlockingCollection<string> ();
 			view.OnQueryTextListener = listener;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using Android.Runtime;
@@ -16,8 +17,11 @@ namespace Bindings.Tests.P004 {
 		sealed class RecordingService : AutoFillService {
 			public readonly List<string?> Seen = new List<string?> ();
 			public int Interrupts;
-			public override void OnAccessibilityEvent (AccessibilityEvent? e) { Seen.Add (e?.PackageName); base.OnAccessibilityEvent (e); }
-			public override void OnInterrupt () { Interrupts++; base.OnInterrupt (); }
+			public readonly List<Type?> Handlers = new List<Type?> ();
+			public override void OnAccessibilityEvent (AccessibilityEvent? e) { Seen.Add (e?.PackageName); Handlers.Add (Handler ()); base.OnAccessibilityEvent (e); }
+			public override void OnInterrupt () { Interrupts++; Handlers.Add (Handler ()); base.OnInterrupt (); }
+			/// <summary>The type whose n_… handler Java's call came through.</summary>
+			static Type? Handler () => new StackTrace ().GetFrames ().Select (f => f.GetMethod ()).FirstOrDefault (m => m?.Name.StartsWith ("n_") == true)?.DeclaringType;
 		}
 
 		/// <summary>Letters for plain codes, "&lt;xx&gt;" for shifted ones, nothing for code 0; fails on 0xff.</summary>
@@ -207,6 +211,7 @@ namespace Bindings.Tests.P004 {
 				JNIEnv.CallVoidMethod (service.Handle, interrupt);
 				Assert.Equal (1, service.Interrupts);
 				Assert.False (AutoFillService.IsAvailable);
+				Assert.Equal (new [] { typeof (AutoFillService), typeof (AutoFillService) }, service.Handlers);
 			} finally {
 				service.OnDestroy ();
 				KeyboardData.Clear ();

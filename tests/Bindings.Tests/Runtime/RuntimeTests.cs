@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using Android.Runtime;
 using Xunit;
 
@@ -48,6 +51,8 @@ namespace Bindings.Tests.Runtime {
 			args [0] = new JValue (other.Handle);
 			var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => JNIEnv.CallIntMethod (c.Handle, m, args));
 			Assert.Equal ("not comparable", e.Message);
+			var started = Process.GetCurrentProcess ().StartTime.ToUniversalTime ();
+			Assert.Empty (Directory.GetDirectories (Path.GetTempPath (), "jcw*").Where (d => Directory.GetLastWriteTimeUtc (d) >= started));
 		}
 
 		[Fact]

@@ -2,5 +2,4 @@
 package android.util;
 
 public interface AttributeSet {
-    int getAttributeCount();
 }

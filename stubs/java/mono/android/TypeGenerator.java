@@ -3,33 +3,40 @@
  * callable wrapper) at run time. The class extends the bound base class, mirrors its public and
  * protected constructors, implements the bound interfaces, and declares a native method for each
  * bound method that the managed type overrides or implements; the managed runtime registers those.
- * Compiled with the JDK's own compiler (javax.tools) into a folder that one class loader serves.
+ * Compiled with the JDK's own compiler (javax.tools) in a temporary folder, which is removed once the
+ * class's bytes are read; one class loader serves the bytes of every class made.
  */
 package mono.android;
 
 import java.io.File;
 import java.lang.reflect.Constructor;
 import java.lang.reflect.Modifier;
-import java.net.URL;
-import java.net.URLClassLoader;
 import java.nio.file.Files;
+import java.nio.file.Path;
 import java.util.ArrayList;
+import java.util.Comparator;
+import java.util.HashMap;
 import java.util.List;
+import java.util.Map;
+import java.util.stream.Stream;
 import javax.tools.JavaCompiler;
 import javax.tools.ToolProvider;
 
 public final class TypeGenerator {
-    private static File dir;
-    private static URLClassLoader loader;
+    private static final Map<String, byte[]> made = new HashMap<>();
+    private static final ClassLoader loader = new ClassLoader(TypeGenerator.class.getClassLoader()) {
+        @Override
+        protected Class<?> findClass(String name) throws ClassNotFoundException {
+            byte[] b = made.get(name);
+            if (b == null)
+                throw new ClassNotFoundException(name);
+            return defineClass(name, b, 0, b.length);
+        }
+    };
 
     private TypeGenerator() {}
 
     public static synchronized Class<?> generate(String name, String base, String[] interfaces, String[] methodNames, String[] signatures) throws Exception {
-        if (dir == null) {
-            dir = Files.createTempDirectory("jcw").toFile();
-            dir.deleteOnExit();
-            loader = new URLClassLoader(new URL[] { dir.toURI().toURL() }, TypeGenerator.class.getClassLoader());
-        }
         String dotted = name.replace('/', '.');
         int dot = dotted.lastIndexOf('.');
         String simple = dotted.substring(dot + 1);
@@ -72,17 +79,30 @@ public final class TypeGenerator {
         }
         src.append("}\n");
 
-        File srcDir = Files.createTempDirectory(dir.toPath(), "src").toFile();
-        File file = new File(srcDir, simple + ".java");
-        Files.writeString(file.toPath(), src.toString());
-        JavaCompiler javac = ToolProvider.getSystemJavaCompiler();
-        if (javac == null)
-            throw new IllegalStateException("No Java compiler: a JDK is needed to make Java classes for managed types.");
-        String cp = System.getProperty("java.class.path") + File.pathSeparator + dir.getPath();
-        java.io.ByteArrayOutputStream err = new java.io.ByteArrayOutputStream();
-        int rc = javac.run(null, err, err, "-nowarn", "-proc:none", "-d", dir.getPath(), "-cp", cp, file.getPath());
-        if (rc != 0)
-            throw new IllegalStateException("Cannot make the Java class " + dotted + ":\n" + err + "\n" + src);
+        Path dir = Files.createTempDirectory("jcw");
+        try {
+            // the classes made before, which this one may extend, for the compiler to read
+            for (Map.Entry<String, byte[]> e : made.entrySet()) {
+                Path p = dir.resolve(e.getKey().replace('.', '/') + ".class");
+                Files.createDirectories(p.getParent());
+                Files.write(p, e.getValue());
+            }
+            File file = Files.createTempDirectory(dir, "src").resolve(simple + ".java").toFile();
+            Files.writeString(file.toPath(), src.toString());
+            JavaCompiler javac = ToolProvider.getSystemJavaCompiler();
+            if (javac == null)
+                throw new IllegalStateException("No Java compiler: a JDK is needed to make Java classes for managed types.");
+            String cp = System.getProperty("java.class.path") + File.pathSeparator + dir;
+            java.io.ByteArrayOutputStream err = new java.io.ByteArrayOutputStream();
+            int rc = javac.run(null, err, err, "-nowarn", "-proc:none", "-d", dir.toString(), "-cp", cp, file.getPath());
+            if (rc != 0)
+                throw new IllegalStateException("Cannot make the Java class " + dotted + ":\n" + err + "\n" + src);
+            made.put(dotted, Files.readAllBytes(dir.resolve(name + ".class")));
+        } finally {
+            try (Stream<Path> all = Files.walk(dir)) {
+                all.sorted(Comparator.reverseOrder()).forEach(p -> p.toFile().delete());
+            }
+        }
         return Class.forName(dotted, true, loader);
     }
 
