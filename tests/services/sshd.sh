@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the tests' SFTP server (Debian's openssh-server, config sshd.conf) on 127.0.0.1:22222 with
-# the local account kp2atest / kp2atest-pw. Idempotent; run as root. State folder: $SSHD_STATE.
+# the local account sftptest / sftptest-pw. Idempotent; run as root. State folder: $SSHD_STATE.
 set -e
 STATE=${SSHD_STATE:-/var/tmp/bindings-tests/sshd}
 CONF=$(cd "$(dirname "$0")" && pwd)/sshd.conf
@@ -8,11 +8,11 @@ mkdir -p "$STATE" /run/sshd
 for type in ecdsa rsa; do
     [ -f "$STATE/host_$type" ] || ssh-keygen -q -t $type -N '' -f "$STATE/host_$type"
 done
-id kp2atest >/dev/null 2>&1 || useradd -m -s /bin/sh kp2atest
-echo 'kp2atest:kp2atest-pw' | chpasswd
-mkdir -p /home/kp2atest/files
-chown -R kp2atest:kp2atest /home/kp2atest
-chmod 755 /home/kp2atest
+id sftptest >/dev/null 2>&1 || useradd -m -s /bin/sh sftptest
+echo 'sftptest:sftptest-pw' | chpasswd
+mkdir -p /home/sftptest/files
+chown -R sftptest:sftptest /home/sftptest
+chmod 755 /home/sftptest
 if [ -f "$STATE/sshd.pid" ] && kill -0 "$(cat "$STATE/sshd.pid")" 2>/dev/null; then
     echo "sshd: already running"; exit 0
 fi

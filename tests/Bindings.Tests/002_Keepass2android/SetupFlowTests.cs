@@ -26,6 +26,12 @@ namespace Bindings.Tests.P002 {
 		public void StartSelectFileProcess (string? path, bool isForSave, int requestCode) => Calls.Add ($"select {path} {isForSave} {requestCode}");
 	}
 
+	/// <summary>A caller's Google Drive storage with its own scope and application name.</summary>
+	sealed class NotesDrive : GoogleDriveFullFileStorage {
+		protected override string ScopeString => "https://example.org/auth/notes";
+		protected override string ApplicationName => "Example Notes";
+	}
+
 	/// <summary>The stand-in sign-in that the setup activity completes, and the setup steps that rest on it.</summary>
 	public class SetupFlowTests {
 		const string Usage = IJavaFileStorage.ProcessNameFileUsageSetup, Select = IJavaFileStorage.ProcessNameSelectfile;
@@ -75,10 +81,12 @@ namespace Bindings.Tests.P002 {
 		[Fact]
 		public void GoogleDriveSignsInTheAccountThatTheSignInScreenReturns ()
 		{
-			var s = new GoogleDriveFullFileStorage ();
+			var s = new NotesDrive ();
 			var account = "u" + Guid.NewGuid ().ToString ("N") [..8] + "@example.org";
 			Assert.True (s.RequiresSetup (s.GetRootPathForAccount (account)));
 			var activity = SignIn (s, "gdrive://", Select, data: new Intent ().PutExtra ("authAccount", account));
+			var asked = activity.LastStartedIntent!;
+			Assert.Equal (("https://example.org/auth/notes", "Example Notes"), (asked.GetStringExtra ("scope"), asked.GetStringExtra ("applicationName")));
 			Assert.Equal (IJavaFileStorage.ResultFilechooserPrepared, activity.ResultCode);
 			Assert.Equal (account, activity.ResultData!.GetStringExtra ("authAccount"));
 			Assert.False (s.RequiresSetup (s.GetRootPathForAccount (account) + "db.kdbx"));

@@ -11,9 +11,9 @@ namespace Bindings.Tests.P002 {
 		static string Env (string name, string value) => Environment.GetEnvironmentVariable (name) ?? value;
 		static readonly string Host = Env ("SFTP_HOST", "127.0.0.1");
 		static readonly int Port = int.Parse (Env ("SFTP_PORT", "22222"));
-		static readonly string User = Env ("SFTP_USER", "kp2atest");
-		static readonly string Password = Env ("SFTP_PASSWORD", "kp2atest-pw");
-		static readonly string Home = Env ("SFTP_HOME", "/home/kp2atest");
+		static readonly string User = Env ("SFTP_USER", "sftptest");
+		static readonly string Password = Env ("SFTP_PASSWORD", "sftptest-pw");
+		static readonly string Home = Env ("SFTP_HOME", "/home/sftptest");
 		// The Java Context's files folder (stubs/java/android/content/Context.java).
 		static readonly string FilesDir = "/tmp/android-stub-files-" + Environment.ProcessId;
 
@@ -150,7 +150,7 @@ namespace Bindings.Tests.P002 {
 			var keysFile = Home + "/.ssh/authorized_keys";
 			var publicKey = storage.CreateKeyPair ()!;
 			Assert.StartsWith ("ssh-rsa ", publicKey);
-			var privateKey = File.ReadAllText (Path.Combine (FilesDir, "id_kp2a_rsa"));
+			var privateKey = File.ReadAllText (Path.Combine (FilesDir, "id_sftp_rsa"));
 			const string keyName = "my key/1";
 			try {
 				if (!storage.ListFiles (At (Home))!.Any (e => e.DisplayName == ".ssh"))
@@ -162,7 +162,7 @@ namespace Bindings.Tests.P002 {
 				Assert.Throws<Java.Lang.Exception> (() => storage.GetValidatedCustomKeyContent ("not a key"));
 				Assert.Throws<Java.Lang.Exception> (() => storage.SavePrivateKeyContent (keyName, "-----BEGIN RSA PRIVATE KEY-----\nxx\n"));
 				Assert.Contains ("PRIVATE KEY", storage.GetValidatedCustomKeyContent (privateKey));
-				File.Delete (Path.Combine (FilesDir, "id_kp2a_rsa"));
+				File.Delete (Path.Combine (FilesDir, "id_sftp_rsa"));
 				storage.SavePrivateKeyContent (keyName, privateKey);
 				Assert.Contains ("my_key_1", storage.GetCustomKeyNames ()!);
 				Assert.Contains ("Auth", Assert.ThrowsAny<Java.Lang.Exception> (() => storage.ListFiles (At (Home, password: null))).Message);
@@ -172,7 +172,7 @@ namespace Bindings.Tests.P002 {
 				Assert.DoesNotContain ("my_key_1", storage.GetCustomKeyNames ()!);
 			} finally {
 				storage.Delete (At (keysFile));
-				File.Delete (Path.Combine (FilesDir, "id_kp2a_rsa"));
+				File.Delete (Path.Combine (FilesDir, "id_sftp_rsa"));
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace Bindings.Tests.P002 {
 		{
 			var info = new SftpUserInfo ("pw", "phrase", CloudStorageTests.App);
 			Assert.Equal (("pw", "phrase"), (info.Password, info.Passphrase));
-			Assert.True (info.PromptPassword ("Password for kp2atest") && info.PromptPassphrase ("Passphrase for key") && info.PromptYesNo ("Accept the host key?"));
+			Assert.True (info.PromptPassword ("Password for sftptest") && info.PromptPassphrase ("Passphrase for key") && info.PromptYesNo ("Accept the host key?"));
 			info.ShowMessage ("banner");
 			var none = new SftpUserInfo (null!, null!, CloudStorageTests.App);
 			Assert.False (none.PromptPassword ("Password") || none.PromptPassphrase ("Passphrase"));

@@ -210,6 +210,17 @@ namespace Bindings.Tests.P003 {
 			var tf = ms.ToArray ();
 			Assert.Equal (9, V3File.Open (tf, "pw").Flags);
 			Assert.Equal (124 + (plain.Length / 16 + 1) * 16, tf.Length);
+
+			Assert.True (db.AppSettingsEnabled ());
+			db.CopyHeader (header);
+			db.CopyEncrypted (tf, 124, tf.Length - 124);
+			var fields = new XAPeerMembers ("com/keepassdroid/database/PwDatabaseV3", typeof (PwDatabaseV3)).InstanceFields;
+			var kept = Java.Lang.Object.GetObject<PwDbHeaderV3> (fields.GetObjectValue ("header.Lcom/keepassdroid/database/PwDbHeaderV3;", db).Handle, JniHandleOwnership.TransferLocalRef)!;
+			Assert.NotSame (header, kept);
+			var keptBytes = new MemoryStream ();
+			new PwDbHeaderOutputV3 (kept, keptBytes).Output ();
+			Assert.Equal (first.ToArray (), keptBytes.ToArray ());
+			Assert.Equal (tf.Skip (124), (byte []) JNIEnv.GetArray (fields.GetObjectValue ("encrypted.[B", db).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!);
 		}
 
 		[Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using Android.Runtime;
 using Xunit;
 
@@ -52,7 +51,7 @@ namespace Bindings.Tests.Runtime {
 			var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => JNIEnv.CallIntMethod (c.Handle, m, args));
 			Assert.Equal ("not comparable", e.Message);
 			var started = Process.GetCurrentProcess ().StartTime.ToUniversalTime ();
-			Assert.Empty (Directory.GetDirectories (Path.GetTempPath (), "jcw*").Where (d => Directory.GetLastWriteTimeUtc (d) >= started));
+			Assert.DoesNotContain (Directory.GetDirectories (Path.GetTempPath (), "jcw*"), d => Directory.GetLastWriteTimeUtc (d) >= started);
 		}
 
 		[Fact]

@@ -35,7 +35,7 @@ public class SftpStorage extends JavaFileStorageBase {
     public static final int UNSET_SFTP_CONNECT_TIMEOUT = -1;
     public static final String SSH_CFG_KEX = "kex";
     public static final String SSH_CFG_SERVER_HOST_KEY = "server_host_key";
-    private static final String KEY_FILE = "id_kp2a_rsa";
+    private static final String KEY_FILE = "id_sftp_rsa";
     private static final String CUSTOM_KEYS_FOLDER = "user_sftp_keys";
 
     private final Context appContext;
@@ -314,7 +314,7 @@ public class SftpStorage extends JavaFileStorageBase {
         KeyPair pair = KeyPair.genKeyPair(new JSch(), KeyPair.RSA, 2048);
         pair.writePrivateKey(defaultKeyFile().getAbsolutePath());
         ByteArrayOutputStream pub = new ByteArrayOutputStream();
-        pair.writePublicKey(pub, "kp2a@" + appContext.getPackageName());
+        pair.writePublicKey(pub, "sftp@" + appContext.getPackageName());
         pair.dispose();
         return pub.toString(StandardCharsets.UTF_8.name());
     }

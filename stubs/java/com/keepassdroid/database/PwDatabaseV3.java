@@ -14,6 +14,7 @@ import java.security.GeneralSecurityException;
 import java.security.MessageDigest;
 import java.security.SecureRandom;
 import java.util.ArrayList;
+import java.util.Arrays;
 import java.util.List;
 import javax.crypto.Cipher;
 import javax.crypto.spec.SecretKeySpec;
@@ -32,6 +33,9 @@ public class PwDatabaseV3 {
     public PwIconFactory iconFactory = new PwIconFactory();
     public PwEncryptionAlgorithm algorithm = PwEncryptionAlgorithm.Rjindal;
     public int numKeyEncRounds = DEFAULT_ENCRYPTION_ROUNDS;
+    /** Copies of a file's header and of its encrypted bytes, as copyHeader and copyEncrypted were given them. */
+    public PwDbHeaderV3 header;
+    public byte[] encrypted;
 
     private List<PwGroupV3> groups = new ArrayList<>();
     private List<PwEntryV3> entries = new ArrayList<>();
@@ -59,6 +63,31 @@ public class PwDatabaseV3 {
             throw new NumberFormatException("Rounds out of range: " + rounds);
         }
         numKeyEncRounds = (int) rounds;
+    }
+
+    /** A version-3 file holds no settings of its own, so the app's settings apply to it. */
+    public boolean appSettingsEnabled() {
+        return true;
+    }
+
+    public void copyEncrypted(byte[] buf, int offset, int size) {
+        encrypted = Arrays.copyOfRange(buf, offset, offset + size);
+    }
+
+    public void copyHeader(PwDbHeaderV3 header) {
+        PwDbHeaderV3 copy = new PwDbHeaderV3();
+        copy.masterSeed = header.masterSeed.clone();
+        copy.encryptionIV = header.encryptionIV.clone();
+        copy.signature1 = header.signature1;
+        copy.signature2 = header.signature2;
+        copy.flags = header.flags;
+        copy.version = header.version;
+        copy.numGroups = header.numGroups;
+        copy.numEntries = header.numEntries;
+        copy.contentsHash = header.contentsHash.clone();
+        copy.transformSeed = header.transformSeed.clone();
+        copy.numKeyEncRounds = header.numKeyEncRounds;
+        this.header = copy;
     }
 
     public List<PwGroupV3> getGroups() {
