@@ -81,11 +81,11 @@ public final class TypeGenerator {
 
         Path dir = Files.createTempDirectory("jcw");
         try {
-            // the classes made before, which this one may extend, for the compiler to read
-            for (Map.Entry<String, byte[]> e : made.entrySet()) {
-                Path p = dir.resolve(e.getKey().replace('.', '/') + ".class");
+            // the classes made before that this one extends, for the compiler to read
+            for (Class<?> c = baseClass; made.containsKey(c.getName()); c = c.getSuperclass()) {
+                Path p = dir.resolve(c.getName().replace('.', '/') + ".class");
                 Files.createDirectories(p.getParent());
-                Files.write(p, e.getValue());
+                Files.write(p, made.get(c.getName()));
             }
             File file = Files.createTempDirectory(dir, "src").resolve(simple + ".java").toFile();
             Files.writeString(file.toPath(), src.toString());
